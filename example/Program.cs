@@ -90,8 +90,12 @@ namespace Example
 			var button = new Button();
 			IToggle toggle = new Toggle();
 
-			field.ValueChanged += (sender, e) => Console.WriteLine($"label: \"{label.Value = e.Value}\"");
-			field.EditCompleted += (sender, e) => Console.WriteLine($"edit completed: \"{((IInputField)sender).Value}\"");
+			field.ValueChanged += (sender, e) =>
+			{
+				label.Value = e.Value;
+				Console.WriteLine($"label: \"{label.Value}\"");
+			};
+			field.EditCompleted += (sender, e) => Console.WriteLine($"edit completed: \"{field.Value}\"");
 			field.Submitted += (sender, e) => Console.WriteLine($"submitted: \"{e.Value}\"");
 			button.Clicked += (sender, e) => field.Submit();
 			toggle.ValueChanged += (sender, e) =>
