@@ -1,12 +1,8 @@
 using System;
-using CYDAVIK.FacadeService.V1.Interfaces;
 
 namespace CYDAVIK.FacadeService.Unity.V1.Interfaces.UI
 {
-	/// <summary>
-	/// Restating IFacade adds nothing beyond what IInputField already inherits.
-	/// </summary>
-	public interface ISelectableInputField : IInputField, IFacade
+	public interface ISelectableInputField : IInputField
 	{
 		event EventHandler FocusGained;
 		event EventHandler FocusLost;
